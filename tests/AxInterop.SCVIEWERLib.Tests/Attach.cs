@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Windows.Forms;
 using AxSCVIEWERLib;
-using SCVIEWERLib;
 
 // What AxHost and COM do on Windows when the viewer's handle is made: the control instance goes into
 // AxHost's private field and AxHost calls AttachInterfaces. Mono's AxHost has no ActiveX, so it is done here.
