@@ -558,12 +558,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_MouseMoveEventHandler handler;
                 _DScviewerEvents_MouseMoveEventHandler comeventhandler;
-                comeventhandler = this.a;
+                comeventhandler = this.mouseMoveEvent;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_MouseMoveEventHandler value_ = (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.a, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -571,12 +571,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_MouseMoveEventHandler handler;
                 _DScviewerEvents_MouseMoveEventHandler comeventhandler;
-                comeventhandler = this.a;
+                comeventhandler = this.mouseMoveEvent;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_MouseMoveEventHandler value_ = (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.a, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -588,12 +588,12 @@ namespace AxSCVIEWERLib {
             {
                 System.EventHandler handler;
                 System.EventHandler comeventhandler;
-                comeventhandler = this.b;
+                comeventhandler = this.dblClick;
                 do 
                 {   
                     handler = comeventhandler;
                     System.EventHandler value_ = (System.EventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.b, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -601,12 +601,12 @@ namespace AxSCVIEWERLib {
             {
                 System.EventHandler handler;
                 System.EventHandler comeventhandler;
-                comeventhandler = this.b;
+                comeventhandler = this.dblClick;
                 do 
                 {   
                     handler = comeventhandler;
                     System.EventHandler value_ = (System.EventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.b, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -618,12 +618,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_ProgressEventHandler handler;
                 _DScviewerEvents_ProgressEventHandler comeventhandler;
-                comeventhandler = this.c;
+                comeventhandler = this.progress;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_ProgressEventHandler value_ = (_DScviewerEvents_ProgressEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.c, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -631,12 +631,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_ProgressEventHandler handler;
                 _DScviewerEvents_ProgressEventHandler comeventhandler;
-                comeventhandler = this.c;
+                comeventhandler = this.progress;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_ProgressEventHandler value_ = (_DScviewerEvents_ProgressEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.c, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -648,12 +648,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_MouseDownEventHandler handler;
                 _DScviewerEvents_MouseDownEventHandler comeventhandler;
-                comeventhandler = this.d;
+                comeventhandler = this.mouseDownEvent;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_MouseDownEventHandler value_ = (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.d, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -661,12 +661,12 @@ namespace AxSCVIEWERLib {
             {
                 _DScviewerEvents_MouseDownEventHandler handler;
                 _DScviewerEvents_MouseDownEventHandler comeventhandler;
-                comeventhandler = this.d;
+                comeventhandler = this.mouseDownEvent;
                 do 
                 {   
                     handler = comeventhandler;
                     _DScviewerEvents_MouseDownEventHandler value_ = (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.d, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -677,24 +677,24 @@ namespace AxSCVIEWERLib {
             add 
             {
                 _DScviewerEvents_MouseUpEventHandler handler;
-                _DScviewerEvents_MouseUpEventHandler comeventhandler = this.f;
+                _DScviewerEvents_MouseUpEventHandler comeventhandler = this.mouseUpEvent;
                 do 
                 {
                     handler = comeventhandler;
                     _DScviewerEvents_MouseUpEventHandler value_ = (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.f, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
             remove 
             {
                 _DScviewerEvents_MouseUpEventHandler handler;
-                _DScviewerEvents_MouseUpEventHandler comeventhandler = this.f;
+                _DScviewerEvents_MouseUpEventHandler comeventhandler = this.mouseUpEvent;
                 do
                 {
                     handler = comeventhandler;
                     _DScviewerEvents_MouseUpEventHandler value_ = (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.f, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, value_, handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }

@@ -9,15 +9,15 @@ namespace AxSCVIEWERLib {
         
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        private _DScviewerEvents_MouseMoveEventHandler a;
+        private _DScviewerEvents_MouseMoveEventHandler mouseMoveEvent;
         
-        private System.EventHandler b;
+        private System.EventHandler dblClick;
         
-        private _DScviewerEvents_ProgressEventHandler c;
+        private _DScviewerEvents_ProgressEventHandler progress;
         
-        private _DScviewerEvents_MouseDownEventHandler d;
+        private _DScviewerEvents_MouseDownEventHandler mouseDownEvent;
         
-        private _DScviewerEvents_MouseUpEventHandler f;
+        private _DScviewerEvents_MouseUpEventHandler mouseUpEvent;
         
         public AxScviewer() : 
                 base(typeof(SCVIEWERLib.ScviewerClass).GUID.ToString()) {
@@ -49,32 +49,32 @@ namespace AxSCVIEWERLib {
         }
         
         internal void RaiseOnMouseMoveEvent(object sender, _DScviewerEvents_MouseMoveEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.mouseMoveEvent != null)) {
+                this.mouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.dblClick != null)) {
+                this.dblClick(sender, e);
             }
         }
         
         internal void RaiseOnProgress(object sender, _DScviewerEvents_ProgressEvent e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.progress != null)) {
+                this.progress(sender, e);
             }
         }
         
         internal void RaiseOnMouseDownEvent(object sender, _DScviewerEvents_MouseDownEvent e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.mouseDownEvent != null)) {
+                this.mouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseUpEvent(object sender, _DScviewerEvents_MouseUpEvent e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.mouseUpEvent != null)) {
+                this.mouseUpEvent(sender, e);
             }
         }
     }
