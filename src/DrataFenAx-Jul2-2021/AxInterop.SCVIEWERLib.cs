@@ -156,7 +156,7 @@ namespace AxSCVIEWERLib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupDrawColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MarkupDrawColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                this.ocx.MarkupDrawColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -174,7 +174,7 @@ namespace AxSCVIEWERLib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupFillColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MarkupFillColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                this.ocx.MarkupFillColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
