@@ -562,8 +562,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseMoveEventHandler value_ = (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Combine(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -575,8 +574,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseMoveEventHandler value_ = (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveEvent, (_DScviewerEvents_MouseMoveEventHandler)System.Delegate.Remove(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -592,8 +590,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    System.EventHandler value_ = (System.EventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, (System.EventHandler)System.Delegate.Combine(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -605,8 +602,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    System.EventHandler value_ = (System.EventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.dblClick, (System.EventHandler)System.Delegate.Remove(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -622,8 +618,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_ProgressEventHandler value_ = (_DScviewerEvents_ProgressEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, (_DScviewerEvents_ProgressEventHandler)System.Delegate.Combine(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -635,8 +630,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_ProgressEventHandler value_ = (_DScviewerEvents_ProgressEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.progress, (_DScviewerEvents_ProgressEventHandler)System.Delegate.Remove(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -652,8 +646,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseDownEventHandler value_ = (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Combine(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -665,8 +658,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {   
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseDownEventHandler value_ = (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseDownEvent, (_DScviewerEvents_MouseDownEventHandler)System.Delegate.Remove(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -681,8 +673,7 @@ namespace AxSCVIEWERLib {
                 do 
                 {
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseUpEventHandler value_ = (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Combine(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Combine(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
@@ -693,8 +684,7 @@ namespace AxSCVIEWERLib {
                 do
                 {
                     handler = comeventhandler;
-                    _DScviewerEvents_MouseUpEventHandler value_ = (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Remove(handler, value);
-                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, value_, handler);
+                    comeventhandler = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, (_DScviewerEvents_MouseUpEventHandler)System.Delegate.Remove(handler, value), handler);
                 }
                 while (((object)comeventhandler != (object)handler));
             }
